@@ -26,6 +26,8 @@ public static class MenuInputFieldDialogPatch
             // name starts with "Background" are swapped.
             foreach (var image in __instance.gameObject.GetComponentsInChildren<Image>(true).Where(x => x.name.StartsWith("Background")))
             {
+                SpriteHelper.OriginalBackground ??= image.sprite;
+
                 // Falls back to the original sprite when the dark sprite is not available, even
                 // with dark mode on.
                 image.sprite = Main.Settings.EnableDarkMode && SpriteHelper.DarkModeBackground != null

@@ -1,0 +1,33 @@
+#region
+
+using System.IO;
+using System.Reflection;
+using HarmonyLib;
+using UnityEngine;
+using UnityModManagerNet;
+using XLMenuMod.Utilities.UserInterface;
+
+#endregion
+
+namespace XLMenuMod;
+
+public static class Main
+{
+    public static Settings Settings { get; private set; }
+
+    /// <summary>
+    /// Entry method named in Info.json; the mod loader calls it once as the game starts.
+    /// </summary>
+    public static bool Load(UnityModManager.ModEntry modEntry)
+    {
+        Settings = UnityModManager.ModSettings.Load<Settings>(modEntry);
+        modEntry.OnGUI = _ => Settings.EnableDarkMode = GUILayout.Toggle(Settings.EnableDarkMode, "Enable Dark Mode");
+        modEntry.OnSaveGUI = entry => Settings.Save(entry);
+
+        SpriteHelper.LoadDarkModeBackground(Path.Combine(modEntry.Path, "DarkModeBackground.png"));
+
+        new Harmony(modEntry.Info.Id).PatchAll(Assembly.GetExecutingAssembly());
+
+        return true;
+    }
+}

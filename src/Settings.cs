@@ -1,0 +1,12 @@
+#region
+
+using UnityModManagerNet;
+
+#endregion
+
+namespace XLMenuMod;
+
+public class Settings : UnityModManager.ModSettings
+{
+    public bool EnableDarkMode;
+}
