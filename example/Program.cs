@@ -1,7 +1,6 @@
-// Plays the mod loader's and the game's part: loads the mod from this folder, then a dialog awakes, a list item is
-// configured and a settings page updates. Dark mode is on, or off with the argument "off".
+// Plays the mod loader's and the game's part; dark mode is on, or off with the argument "off".
 using System;
-using System.Collections.Generic;
+using System.Linq;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -10,23 +9,23 @@ using XLMenuMod;
 using XLMenuMod.Utilities.UserInterface;
 
 Main.Load(new UnityModManager.ModEntry { Info = new() { Id = "XLMenuMod" }, Path = AppDomain.CurrentDomain.BaseDirectory });
-Main.Settings.EnableDarkMode = !(args.Length > 0 && args[0] == "off");
+Main.Settings.EnableDarkMode = !args.Contains("off");
 
 var dialog = new GameObject();
 var background = dialog.AddComponent<Image>();
 background.name = "Background";
-background.sprite = new Sprite { name = "the game's background" };
+background.sprite = new Sprite { name = "the game's" };
 var text = dialog.AddComponent<TMP_Text>();
 var inputField = dialog.AddComponent<TMP_InputField>();
 inputField.image = dialog.AddComponent<Image>();
 dialog.AddComponent<MenuInputFieldDialog>();
-var sprite = background.sprite == SpriteHelper.DarkModeBackground ? "the mod's dark background" : background.sprite.name;
-Console.WriteLine($"Dialog: {sprite}, text {text.color}, input field {inputField.image.color}");
+var sprite = background.sprite == SpriteHelper.DarkModeBackground ? "dark" : background.sprite.name;
+Console.WriteLine($"Dialog: {sprite} background, text {text.color}, input field {inputField.image.color}");
 
 var itemView = new MVCListItemView();
 new ChallengeListViewController().ConfigureListItemView(itemView);
 Console.WriteLine($"Challenge list item: text {itemView.colors.normalColor}");
 
 var slider = new IntSliderItem { selectable = new Selectable() };
-new ProceduralMenuPage { items = new List<MenuPageItemBase> { slider } }.UpdatePage();
-Console.WriteLine($"Settings page int slider: text {slider.selectable.colors.normalColor}");
+new ProceduralMenuPage { items = new() { slider } }.UpdatePage();
+Console.WriteLine($"Settings page int slider: {slider.selectable.colors.normalColor}");

@@ -1,7 +1,6 @@
 #region
 
 using System.IO;
-using System.Reflection;
 using HarmonyLib;
 using UnityEngine;
 using UnityModManagerNet;
@@ -15,9 +14,7 @@ public static class Main
 {
     public static Settings Settings { get; private set; }
 
-    /// <summary>
-    /// Entry method named in Info.json; the mod loader calls it once as the game starts.
-    /// </summary>
+    /// <summary>The entry method that Info.json names for the mod loader.</summary>
     public static bool Load(UnityModManager.ModEntry modEntry)
     {
         Settings = UnityModManager.ModSettings.Load<Settings>(modEntry);
@@ -26,7 +23,7 @@ public static class Main
 
         SpriteHelper.LoadDarkModeBackground(Path.Combine(modEntry.Path, "DarkModeBackground.png"));
 
-        new Harmony(modEntry.Info.Id).PatchAll(Assembly.GetExecutingAssembly());
+        new Harmony(modEntry.Info.Id).PatchAll(typeof(Main).Assembly);
 
         return true;
     }

@@ -5,10 +5,7 @@ namespace UnityModManagerNet;
 
 public static class UnityModManager
 {
-    public class ModInfo
-    {
-        public string Id;
-    }
+    public class ModInfo { public string Id; }
 
     public class ModEntry
     {
@@ -22,8 +19,6 @@ public static class UnityModManager
     {
         public static T Load<T>(ModEntry modEntry) where T : ModSettings, new() => new();
 
-        public virtual void Save(ModEntry modEntry)
-        {
-        }
+        public virtual void Save(ModEntry modEntry) { }
     }
 }
